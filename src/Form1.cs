@@ -52,127 +52,102 @@ namespace clourfulskin
                 case 1:
                     skinEngine1.SerialNumber = "";
                     skinEngine1.SkinFile = @"C:\Documents and Settings\bratavan\My Documents\Visual Studio 2005\Projects\clourfulskin\clourfulskin\skin\CalmnessColor1.ssk";
-                    Form1 form1 = new Form1();
                     break;
                 case 2:
                     skinEngine1.SerialNumber = "";
                     skinEngine1.SkinFile = @"C:\Documents and Settings\bratavan\My Documents\Visual Studio 2005\Projects\clourfulskin\clourfulskin\skin\CalmnessColor2.ssk";
-                    form1 = new Form1();
                     break;
                 case 3:
                     skinEngine1.SerialNumber = "";
                     skinEngine1.SkinFile = @"C:\Documents and Settings\bratavan\My Documents\Visual Studio 2005\Projects\clourfulskin\clourfulskin\skin\DeepCyan.ssk";
-                    form1 = new Form1();
                     break;
                 case 4:
                     skinEngine1.SerialNumber = "";
                     skinEngine1.SkinFile = @"C:\Documents and Settings\bratavan\My Documents\Visual Studio 2005\Projects\clourfulskin\clourfulskin\skin\DeepGreen.ssk";
-                    form1 = new Form1();
                     break;
                 case 5:
                     skinEngine1.SerialNumber = "";
                     skinEngine1.SkinFile = @"C:\Documents and Settings\bratavan\My Documents\Visual Studio 2005\Projects\clourfulskin\clourfulskin\skin\DeepOrange.ssk";
-                    form1 = new Form1();
                     break;
                 case 6:
                     skinEngine1.SerialNumber = "";
                     skinEngine1.SkinFile = @"C:\Documents and Settings\bratavan\My Documents\Visual Studio 2005\Projects\clourfulskin\clourfulskin\skin\DiamondBlue.ssk";
-                    form1 = new Form1();
                     break;
                 case 7:
                     skinEngine1.SerialNumber = "";
                     skinEngine1.SkinFile = @"C:\Documents and Settings\bratavan\My Documents\Visual Studio 2005\Projects\clourfulskin\clourfulskin\skin\DiamondGreen.ssk";
-                    form1 = new Form1();
                     break;
                 case 8:
                     skinEngine1.SerialNumber = "";
                     skinEngine1.SkinFile = @"C:\Documents and Settings\bratavan\My Documents\Visual Studio 2005\Projects\clourfulskin\clourfulskin\skin\Eighteen.ssk";
-                    form1 = new Form1();
                     break;
                 case 9:
                     skinEngine1.SerialNumber = "";
                     skinEngine1.SkinFile = @"C:\Documents and Settings\bratavan\My Documents\Visual Studio 2005\Projects\clourfulskin\clourfulskin\skin\EighteenColor1.ssk";
-                    form1 = new Form1();
                     break;
                 case 10:
                     skinEngine1.SerialNumber = "";
                     skinEngine1.SkinFile = @"C:\Documents and Settings\bratavan\My Documents\Visual Studio 2005\Projects\clourfulskin\clourfulskin\skin\EighteenColor2.ssk";
-                    form1 = new Form1();
                     break;
                 case 11:
                     skinEngine1.SerialNumber = "";
                     skinEngine1.SkinFile = @"C:\Documents and Settings\bratavan\My Documents\Visual Studio 2005\Projects\clourfulskin\clourfulskin\skin\Emerald.ssk";
-                    form1 = new Form1();
                     break;
                 case 12:
                     skinEngine1.SerialNumber = "";
                     skinEngine1.SkinFile = @"C:\Documents and Settings\bratavan\My Documents\Visual Studio 2005\Projects\clourfulskin\clourfulskin\skin\EmeraldColor1.ssk";
-                    form1 = new Form1();
                     break;
                 case 13:
                     skinEngine1.SerialNumber = "";
                     skinEngine1.SkinFile = @"C:\Documents and Settings\bratavan\My Documents\Visual Studio 2005\Projects\clourfulskin\clourfulskin\skin\EmeraldColor2.ssk";
-                    form1 = new Form1();
                     break;
                 case 14:
                     skinEngine1.SerialNumber = "";
                     skinEngine1.SkinFile = @"C:\Documents and Settings\bratavan\My Documents\Visual Studio 2005\Projects\clourfulskin\clourfulskin\skin\EmeraldColor3.ssk";
-                    form1 = new Form1();
                     break;
                 case 15:
                     skinEngine1.SerialNumber = "";
                     skinEngine1.SkinFile = @"C:\Documents and Settings\bratavan\My Documents\Visual Studio 2005\Projects\clourfulskin\clourfulskin\skin\GlassBrown.ssk";
-                    form1 = new Form1();
                     break;
                 case 16:
                     skinEngine1.SerialNumber = "";
                     skinEngine1.SkinFile = @"C:\Documents and Settings\bratavan\My Documents\Visual Studio 2005\Projects\clourfulskin\clourfulskin\skin\GlassGreen.ssk";
-                    form1 = new Form1();
                     break;
                 case 17:
                     skinEngine1.SerialNumber = "";
                     skinEngine1.SkinFile = @"C:\Documents and Settings\bratavan\My Documents\Visual Studio 2005\Projects\clourfulskin\clourfulskin\skin\GlassOrange.ssk";
-                    form1 = new Form1();
                     break;
                 case 18:
                     skinEngine1.SerialNumber = "";
                     skinEngine1.SkinFile = @"C:\Documents and Settings\bratavan\My Documents\Visual Studio 2005\Projects\clourfulskin\clourfulskin\skin\Longhorn.ssk";
-                    form1 = new Form1();
                     break;
                 case 19:
                     skinEngine1.SerialNumber = "";
                     skinEngine1.SkinFile = @"C:\Documents and Settings\bratavan\My Documents\Visual Studio 2005\Projects\clourfulskin\clourfulskin\skin\MacOS.ssk";
-                    form1 = new Form1();
                     break;
                 case 20:
                     skinEngine1.SerialNumber = "";
                     skinEngine1.SkinFile = @"C:\Documents and Settings\bratavan\My Documents\Visual Studio 2005\Projects\clourfulskin\clourfulskin\skin\Midsummer.ssk";
-                    form1 = new Form1();
                     break;
                 case 21:
                     skinEngine1.SerialNumber = "";
                     skinEngine1.SkinFile = @"C:\Documents and Settings\bratavan\My Documents\Visual Studio 2005\Projects\clourfulskin\clourfulskin\skin\MidsummerColor1.ssk";
-                    form1 = new Form1();
                     break;
                 case 22:
                     skinEngine1.SerialNumber = "";
                     skinEngine1.SkinFile = @"C:\Documents and Settings\bratavan\My Documents\Visual Studio 2005\Projects\clourfulskin\clourfulskin\skin\MidsummerColor2.ssk";
-                    form1 = new Form1();
                     break;
                 case 23:
                     skinEngine1.SerialNumber = "";
                     skinEngine1.SkinFile = @"C:\Documents and Settings\bratavan\My Documents\Visual Studio 2005\Projects\clourfulskin\clourfulskin\skin\MidsummerColor3.ssk";
-                    form1 = new Form1();
                     break;
                 case 24:
                     skinEngine1.SerialNumber = "";
                     skinEngine1.SkinFile = @"C:\Documents and Settings\bratavan\My Documents\Visual Studio 2005\Projects\clourfulskin\clourfulskin\skin\MP10.ssk";
-                    form1 = new Form1();
                     break;
                 case 25:
                     skinEngine1.SerialNumber = "";
                     skinEngine1.SkinFile = @"C:\Documents and Settings\bratavan\My Documents\Visual Studio 2005\Projects\clourfulskin\clourfulskin\skin\MSN.ssk";
-                    form1 = new Form1();
                     break;
 
             }
@@ -209,127 +184,102 @@ namespace clourfulskin
                 case 1:
                     skinEngine1.SerialNumber = "";
                     skinEngine1.SkinFile = @"C:\Documents and Settings\bratavan\My Documents\Visual Studio 2005\Projects\clourfulskin\clourfulskin\skin\CalmnessColor1.ssk";
-                    Form1 form1 = new Form1();
                     break;
                 case 2:
                     skinEngine1.SerialNumber = "";
                     skinEngine1.SkinFile = @"C:\Documents and Settings\bratavan\My Documents\Visual Studio 2005\Projects\clourfulskin\clourfulskin\skin\CalmnessColor2.ssk";
-                    form1 = new Form1();
                     break;
                 case 3:
                     skinEngine1.SerialNumber = "";
                     skinEngine1.SkinFile = @"C:\Documents and Settings\bratavan\My Documents\Visual Studio 2005\Projects\clourfulskin\clourfulskin\skin\DeepCyan.ssk";
-                    form1 = new Form1();
                     break;
                 case 4:
                     skinEngine1.SerialNumber = "";
                     skinEngine1.SkinFile = @"C:\Documents and Settings\bratavan\My Documents\Visual Studio 2005\Projects\clourfulskin\clourfulskin\skin\DeepGreen.ssk";
-                    form1 = new Form1();
                     break;
                 case 5:
                     skinEngine1.SerialNumber = "";
                     skinEngine1.SkinFile = @"C:\Documents and Settings\bratavan\My Documents\Visual Studio 2005\Projects\clourfulskin\clourfulskin\skin\DeepOrange.ssk";
-                    form1 = new Form1();
                     break;
                 case 6:
                     skinEngine1.SerialNumber = "";
                     skinEngine1.SkinFile = @"C:\Documents and Settings\bratavan\My Documents\Visual Studio 2005\Projects\clourfulskin\clourfulskin\skin\DiamondBlue.ssk";
-                    form1 = new Form1();
                     break;
                 case 7:
                     skinEngine1.SerialNumber = "";
                     skinEngine1.SkinFile = @"C:\Documents and Settings\bratavan\My Documents\Visual Studio 2005\Projects\clourfulskin\clourfulskin\skin\DiamondGreen.ssk";
-                    form1 = new Form1();
                     break;
                 case 8:
                     skinEngine1.SerialNumber = "";
                     skinEngine1.SkinFile = @"C:\Documents and Settings\bratavan\My Documents\Visual Studio 2005\Projects\clourfulskin\clourfulskin\skin\Eighteen.ssk";
-                    form1 = new Form1();
                     break;
                 case 9:
                     skinEngine1.SerialNumber = "";
                     skinEngine1.SkinFile = @"C:\Documents and Settings\bratavan\My Documents\Visual Studio 2005\Projects\clourfulskin\clourfulskin\skin\EighteenColor1.ssk";
-                    form1 = new Form1();
                     break;
                 case 10:
                     skinEngine1.SerialNumber = "";
                     skinEngine1.SkinFile = @"C:\Documents and Settings\bratavan\My Documents\Visual Studio 2005\Projects\clourfulskin\clourfulskin\skin\EighteenColor2.ssk";
-                    form1 = new Form1();
                     break;
                 case 11:
                     skinEngine1.SerialNumber = "";
                     skinEngine1.SkinFile = @"C:\Documents and Settings\bratavan\My Documents\Visual Studio 2005\Projects\clourfulskin\clourfulskin\skin\Emerald.ssk";
-                    form1 = new Form1();
                     break;
                 case 12:
                     skinEngine1.SerialNumber = "";
                     skinEngine1.SkinFile = @"C:\Documents and Settings\bratavan\My Documents\Visual Studio 2005\Projects\clourfulskin\clourfulskin\skin\EmeraldColor1.ssk";
-                    form1 = new Form1();
                     break;
                 case 13:
                     skinEngine1.SerialNumber = "";
                     skinEngine1.SkinFile = @"C:\Documents and Settings\bratavan\My Documents\Visual Studio 2005\Projects\clourfulskin\clourfulskin\skin\EmeraldColor2.ssk";
-                    form1 = new Form1();
                     break;
                 case 14:
                     skinEngine1.SerialNumber = "";
                     skinEngine1.SkinFile = @"C:\Documents and Settings\bratavan\My Documents\Visual Studio 2005\Projects\clourfulskin\clourfulskin\skin\EmeraldColor3.ssk";
-                    form1 = new Form1();
                     break;
                 case 15:
                     skinEngine1.SerialNumber = "";
                     skinEngine1.SkinFile = @"C:\Documents and Settings\bratavan\My Documents\Visual Studio 2005\Projects\clourfulskin\clourfulskin\skin\GlassBrown.ssk";
-                    form1 = new Form1();
                     break;
                 case 16:
                     skinEngine1.SerialNumber = "";
                     skinEngine1.SkinFile = @"C:\Documents and Settings\bratavan\My Documents\Visual Studio 2005\Projects\clourfulskin\clourfulskin\skin\GlassGreen.ssk";
-                    form1 = new Form1();
                     break;
                 case 17:
                     skinEngine1.SerialNumber = "";
                     skinEngine1.SkinFile = @"C:\Documents and Settings\bratavan\My Documents\Visual Studio 2005\Projects\clourfulskin\clourfulskin\skin\GlassOrange.ssk";
-                    form1 = new Form1();
                     break;
                 case 18:
                     skinEngine1.SerialNumber = "";
                     skinEngine1.SkinFile = @"C:\Documents and Settings\bratavan\My Documents\Visual Studio 2005\Projects\clourfulskin\clourfulskin\skin\Longhorn.ssk";
-                    form1 = new Form1();
                     break;
                 case 19:
                     skinEngine1.SerialNumber = "";
                     skinEngine1.SkinFile = @"C:\Documents and Settings\bratavan\My Documents\Visual Studio 2005\Projects\clourfulskin\clourfulskin\skin\MacOS.ssk";
-                    form1 = new Form1();
                     break;
                 case 20:
                     skinEngine1.SerialNumber = "";
                     skinEngine1.SkinFile = @"C:\Documents and Settings\bratavan\My Documents\Visual Studio 2005\Projects\clourfulskin\clourfulskin\skin\Midsummer.ssk";
-                    form1 = new Form1();
                     break;
                 case 21:
                     skinEngine1.SerialNumber = "";
                     skinEngine1.SkinFile = @"C:\Documents and Settings\bratavan\My Documents\Visual Studio 2005\Projects\clourfulskin\clourfulskin\skin\MidsummerColor1.ssk";
-                    form1 = new Form1();
                     break;
                 case 22:
                     skinEngine1.SerialNumber = "";
                     skinEngine1.SkinFile = @"C:\Documents and Settings\bratavan\My Documents\Visual Studio 2005\Projects\clourfulskin\clourfulskin\skin\MidsummerColor2.ssk";
-                    form1 = new Form1();
                     break;
                 case 23:
                     skinEngine1.SerialNumber = "";
                     skinEngine1.SkinFile = @"C:\Documents and Settings\bratavan\My Documents\Visual Studio 2005\Projects\clourfulskin\clourfulskin\skin\MidsummerColor3.ssk";
-                    form1 = new Form1();
                     break;
                 case 24:
                     skinEngine1.SerialNumber = "";
                     skinEngine1.SkinFile = @"C:\Documents and Settings\bratavan\My Documents\Visual Studio 2005\Projects\clourfulskin\clourfulskin\skin\MP10.ssk";
-                    form1 = new Form1();
                     break;
                 case 25:
                     skinEngine1.SerialNumber = "";
                     skinEngine1.SkinFile = @"C:\Documents and Settings\bratavan\My Documents\Visual Studio 2005\Projects\clourfulskin\clourfulskin\skin\MSN.ssk";
-                    form1 = new Form1();
                     break;
 
             }
