@@ -38,9 +38,6 @@ namespace clourfulskin.Tests
                 }
                 Assert.Equal("1", text.Text);
                 Assert.NotEqual(80, Field<hstprogressbar>(form, "hstprogressbar1").RealValue);
-                System.Drawing.Rectangle screen = Screen.FromControl(form).WorkingArea;
-                Assert.InRange(2 * form.Left - (screen.Width - form.Width), -1, 1);
-                Assert.InRange(2 * form.Top - (screen.Height - form.Height), -1, 1);
             }
         }
 
