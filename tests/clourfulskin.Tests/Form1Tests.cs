@@ -23,6 +23,17 @@ namespace clourfulskin.Tests
             typeof(Timer).GetMethod("OnTick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Field<Timer>(form, timer), new object[] { EventArgs.Empty });
         }
 
+        /// <summary>
+        /// Bytes that the steps leave held once garbage is collected. A hidden form left behind by
+        /// each step holds several hundred KB over 24 steps; without one, it stays near zero.
+        /// </summary>
+        private static long Retained(Action steps)
+        {
+            long before = GC.GetTotalMemory(true);
+            steps();
+            return GC.GetTotalMemory(true) - before;
+        }
+
         [Fact]
         public void StartShowsTheFormAndItsTimersRun()
         {
@@ -51,10 +62,14 @@ namespace clourfulskin.Tests
                 Tick(form, "timer1");
                 Assert.Equal("1", text.Text);
                 Assert.EndsWith(@"\CalmnessColor1.ssk", engine.SkinFile);
-                for (int i = 1; i < 25; i++)
+                long retained = Retained(() =>
                 {
-                    Tick(form, "timer1");
-                }
+                    for (int i = 1; i < 25; i++)
+                    {
+                        Tick(form, "timer1");
+                    }
+                });
+                Assert.True(retained < 256 * 1024);
                 Assert.Equal("25", text.Text);
                 Assert.EndsWith(@"\MSN.ssk", engine.SkinFile);
                 Tick(form, "timer1");
@@ -75,6 +90,14 @@ namespace clourfulskin.Tests
                 Assert.True(Field<Timer>(form, "timer2").Enabled);
                 Assert.Equal("2", Field<hsttextbox>(form, "hsttextbox1").Text);
                 Assert.EndsWith(@"\CalmnessColor2.ssk", Field<SkinEngine>(form, "skinEngine1").SkinFile);
+                long retained = Retained(() =>
+                {
+                    for (int i = 0; i < 24; i++)
+                    {
+                        Field<hstbutton>(form, "hstbutton1").PerformClick();
+                    }
+                });
+                Assert.True(retained < 256 * 1024);
             }
         }
 
