@@ -85,7 +85,8 @@ namespace clourfulskin.Tests
             {
                 form.Show();
                 Tick(form, "timer1");
-                Field<hstbutton>(form, "hstbutton1").PerformClick();
+                hstbutton button = Field<hstbutton>(form, "hstbutton1");
+                button.PerformClick();
                 Assert.False(Field<Timer>(form, "timer1").Enabled);
                 Assert.True(Field<Timer>(form, "timer2").Enabled);
                 Assert.Equal("2", Field<hsttextbox>(form, "hsttextbox1").Text);
@@ -94,7 +95,7 @@ namespace clourfulskin.Tests
                 {
                     for (int i = 0; i < 24; i++)
                     {
-                        Field<hstbutton>(form, "hstbutton1").PerformClick();
+                        button.PerformClick();
                     }
                 });
                 Assert.True(retained < 256 * 1024);
